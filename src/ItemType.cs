@@ -1,0 +1,10 @@
+/*
+ * The kinds of pickup an item can be.
+ */
+namespace BombOffline
+{
+    public enum ItemType
+    {
+        SNARE
+    }
+}
