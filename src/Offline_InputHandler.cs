@@ -54,11 +54,11 @@ namespace BombOffline
                 if (_joyStickEnable)
                 {
                     //移動
-                    var move = inputDevice.Direction.Y;
-                    var motheu = inputDevice.Direction.X;
+                    var vertical = inputDevice.Direction.Y;
+                    var horizontal = inputDevice.Direction.X;
 
                     // Y goes before X, and movement is sent only in joystick mode.
-                    new Offline_MoveCommand(move, motheu, actor).Execute(actor);
+                    new Offline_MoveCommand(vertical, horizontal, actor).Execute(actor);
                 }
 
                 // Checked in either control mode.
